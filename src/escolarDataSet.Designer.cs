@@ -11,12 +11,183 @@ namespace HojasDePropuesta {
     [global::System.Xml.Serialization.XmlRootAttribute("escolarDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class escolarDataSet : global::System.Data.DataSet {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public escolarDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "escolarDataSet";
+            base.Tables.Add(new Imprimir_HojaPropuestaNombramientoMaestrosDataTable());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            escolarDataSet ds = new escolarDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+            ds.WriteXmlSchema(s1);
+            s1.Position = 0;
+            global::System.Xml.Schema.XmlSchema dsSchema = global::System.Xml.Schema.XmlSchema.Read(s1, null);
+            s1.SetLength(0);
+            dsSchema.Write(s1);
+            global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+            foreach (global::System.Xml.Schema.XmlSchema schema in xs.Schemas(dsSchema.TargetNamespace)) {
+                s2.SetLength(0);
+                schema.Write(s2);
+                if (global::System.Linq.Enumerable.SequenceEqual(s1.ToArray(), s2.ToArray())) {
+                    return type;
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEventHandler(object sender, Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEvent e);
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Imprimir_HojaPropuestaNombramientoMaestrosDataTable : global::System.Data.TypedTableBase<Imprimir_HojaPropuestaNombramientoMaestrosRow> {
+            private global::System.Data.DataColumn columnid_dependencia;
+            private global::System.Data.DataColumn columnnumero_propuesta;
+            private global::System.Data.DataColumn columnfecha;
+            private global::System.Data.DataColumn columnano_lectivo;
+            private global::System.Data.DataColumn columnentidad_academica;
+            private global::System.Data.DataColumn columnnombre;
+            private global::System.Data.DataColumn columne_mail;
+            private global::System.Data.DataColumn columnrpe;
+            private global::System.Data.DataColumn columnrfc;
+            private global::System.Data.DataColumn columncurp;
+            private global::System.Data.DataColumn columndomicilio_particular;
+            private global::System.Data.DataColumn columncolonia;
+            private global::System.Data.DataColumn columntelefono_particular;
+            private global::System.Data.DataColumn columncelular;
+            private global::System.Data.DataColumn columnoficina;
+            private global::System.Data.DataColumn columnestudios_profesionales;
+            private global::System.Data.DataColumn columninstitucion;
+            private global::System.Data.DataColumn columnano_titulacion;
+            private global::System.Data.DataColumn columnest_posgrado_M;
+            private global::System.Data.DataColumn columnest_posgrado_D;
+            private global::System.Data.DataColumn columnest_posgrado_DESCRIPCION;
+            private global::System.Data.DataColumn columnotros_estudios;
+            private global::System.Data.DataColumn columnnuevo_ingreso;
+            private global::System.Data.DataColumn columnreingreso;
+            private global::System.Data.DataColumn columnnota_ReingNvoIng;
+            private global::System.Data.DataColumn columnjustificacion;
+            private global::System.Data.DataColumn columntipo_nombrameinto_DEFINITIVO;
+            private global::System.Data.DataColumn columntipo_nombrameinto_PROVISIONAL;
+            private global::System.Data.DataColumn columntipo_nombrameinto_SUPLENCIA;
+            private global::System.Data.DataColumn columntipo_nombrameinto_SUSTITUCION;
+            private global::System.Data.DataColumn columntipo_nombrameinto_TIEMPOYOBRADETERMINADA;
+            private global::System.Data.DataColumn columnvigencia_INICIAL;
+            private global::System.Data.DataColumn columnvigencia_FINAL;
+            private global::System.Data.DataColumn columncategoria_PROFASIGNATURA;
+            private global::System.Data.DataColumn columncategoria_PROFASIGNATURA_HORAS;
+            private global::System.Data.DataColumn columncategoria_PROFINVESTIGADOR;
+            private global::System.Data.DataColumn columncategoria_PROFINVESTIGADOR_MT;
+            private global::System.Data.DataColumn columncategoria_PROFINVESTIGADOR_TC;
+            private global::System.Data.DataColumn columncategoria_PROFINVESTIGADOR_HORAS;
+            private global::System.Data.DataColumn columncategoria_TECACADEMICO;
+            private global::System.Data.DataColumn columncategoria_TECACADEMICO_MT;
+            private global::System.Data.DataColumn columncategoria_TECACADEMICO_TC;
+            private global::System.Data.DataColumn columncategoria_TECACADEMICO_HORAS;
+            private global::System.Data.DataColumn columncategoria_NOMINA;
+            private global::System.Data.DataColumn columncategoria_SERVICIOSPROF;
+            private global::System.Data.DataColumn columncategoria_CONTRATO;
+            private global::System.Data.DataColumn columncategoria_OTRO;
+            private global::System.Data.DataColumn columncategoria_OTRO_MT;
+            private global::System.Data.DataColumn columncategoria_OTRO_TC;
+            private global::System.Data.DataColumn columncategoria_OTRO_HORAS;
+            private global::System.Data.DataColumn columnadscripcion;
+            private global::System.Data.DataColumn columnactividad;
+            private global::System.Data.DataColumn columnactividades_R01;
+            private global::System.Data.DataColumn columnactividades_R02;
+            private global::System.Data.DataColumn columnactividades_R03;
+            private global::System.Data.DataColumn columnactividades_R04;
+            private global::System.Data.DataColumn columnactividades_R05;
+            private global::System.Data.DataColumn columnactividades_R06;
+            private global::System.Data.DataColumn columnactividades_R07;
+            private global::System.Data.DataColumn columnactividades_R08;
+            private global::System.Data.DataColumn columnactividades_R09;
+            private global::System.Data.DataColumn columnactividades_R10;
+            private global::System.Data.DataColumn columnactividades_R11;
+            private global::System.Data.DataColumn columnactividades_R12;
+            private global::System.Data.DataColumn columnactividades_R13;
+            private global::System.Data.DataColumn columnactividades_R14;
+            private global::System.Data.DataColumn columnactividades_R15;
+            private global::System.Data.DataColumn columnactividades_R16;
+            private global::System.Data.DataColumn columnactividades_R17;
+            private global::System.Data.DataColumn columnactividades_R18;
+            private global::System.Data.DataColumn columnactividades_R19;
+            private global::System.Data.DataColumn columnactividades_R20;
+            private global::System.Data.DataColumn columnactividades_R21;
+            private global::System.Data.DataColumn columnactividades_R22;
+            private global::System.Data.DataColumn columnactividades_R23;
+            private global::System.Data.DataColumn columnactividades_R24;
+            private global::System.Data.DataColumn columnactividades_R25;
+            private global::System.Data.DataColumn columnactividades_R26;
+            private global::System.Data.DataColumn columnactividades_R27;
+            private global::System.Data.DataColumn columnactividades_R28;
+            private global::System.Data.DataColumn columnactividades_R29;
+            private global::System.Data.DataColumn columnactividades_R30;
+            private global::System.Data.DataColumn columnnumero_alumnos_atendera;
+            private global::System.Data.DataColumn columnfecha_aprobacion;
+            private global::System.Data.DataColumn columnes_materia_tronco_comun;
+            private global::System.Data.DataColumn columnse_produjo_cambio_curricular;
+            private global::System.Data.DataColumn columnse_produjo_cambio_curricular_FECHA;
+            private global::System.Data.DataColumn columnnumero_total_grupos;
+            private global::System.Data.DataColumn columnnumero_alumnos_total;
+            private global::System.Data.DataColumn columncursos_pedagogicos_disciplinarios;
+            private global::System.Data.DataColumn columnobservaciones;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEventHandler Imprimir_HojaPropuestaNombramientoMaestrosRowChanged;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Imprimir_HojaPropuestaNombramientoMaestrosDataTable() {
+                this.TableName = "Imprimir_HojaPropuestaNombramientoMaestros";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                type.Particle = sequence;
+                escolarDataSet.GetTypedDataSetSchema(xs);
+                return type;
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -412,6 +583,52 @@ namespace HojasDePropuesta {
                 base.OnRowChanged(e);
                 if ((this.Imprimir_HojaPropuestaNombramientoMaestrosRowChanged != null)) {
                     this.Imprimir_HojaPropuestaNombramientoMaestrosRowChanged(this, new Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEvent(((Imprimir_HojaPropuestaNombramientoMaestrosRow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class Imprimir_HojaPropuestaNombramientoMaestrosRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal Imprimir_HojaPropuestaNombramientoMaestrosRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEvent : global::System.EventArgs {
+
+            private Imprimir_HojaPropuestaNombramientoMaestrosRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Imprimir_HojaPropuestaNombramientoMaestrosRowChangeEvent(Imprimir_HojaPropuestaNombramientoMaestrosRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Imprimir_HojaPropuestaNombramientoMaestrosRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }
